@@ -1,0 +1,8 @@
+using System.Collections;
+
+namespace Access
+{
+    public interface AllObjects : IEnumerable
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Access
+{
+    public interface AllViews : AllObjects
+    {
+    }
+}
