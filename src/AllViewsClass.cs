@@ -6,7 +6,7 @@ using System.Collections;
 
 namespace Access
 {
-    [ClassInterface((short)0), Guid("08F6C81E-3CFD-11D1-98BC-006008197D41"), ComImport, TypeLibType((short)2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("08F6C81E-3CFD-11D1-98BC-006008197D41"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AllViewsClass : AllObjects, AllViews, IEnumerable
     {
         /// <summary>
